@@ -1,0 +1,10 @@
+using System;
+
+namespace TcServerSharedlibs.business
+{
+    [Serializable()]
+    public class ComandoScheduler
+    {
+        public ComandoScheduler() { }
+    }
+}
