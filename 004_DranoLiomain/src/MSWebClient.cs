@@ -53,7 +53,7 @@ namespace DranoLio.main
             this.identificativoConnector = identificativoConnector;
             this.scontrinoDaConsegnare = sc;
 
-            Message mes = new Message(MessageType.ScontrinoPOS, sc, this.identificativoConnector);
+            Message mes = new Message(MessageType.Scontrino, sc, this.identificativoConnector);
 
             jsonScontrino = Conversione.getJsonStringFromObject(mes);
             if (sc.IDVendita == "" || sc.IDVendita == null)

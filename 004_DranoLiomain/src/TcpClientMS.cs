@@ -131,7 +131,7 @@ namespace DranoLio.main
                 NetworkStream stream = new NetworkStream(connServer.Client);
                 wr = new StreamWriter(stream);
                 rd = new StreamReader(stream);
-                Message messageConnect = new Message(MessageType.ConnectionRequest, null, this.clientId);
+                Message messageConnect = new Message(MessageType.ClientIdRegister, null, this.clientId);
                 // Set before the connection request is sent; later it is refreshed only by OKPING.
                 connessoAlServer = true;
                 String mex = Conversione.getJsonStringFromObject(messageConnect);
@@ -306,7 +306,7 @@ namespace DranoLio.main
                 Eventi.lanciaEvento(this, "ERRORE", "Attenzione l'oggetto non è rispetta il protocollo ");
             }
             Message m = (Message)Data;
-            if (m.messageType == MessageType.ScontrinoPOS)
+            if (m.messageType == MessageType.Scontrino)
             {
                 Scontrino sc = (Scontrino)Conversione.getObjectFromJsonString(m.data.ToString(), typeof(Scontrino));
                 TcServerSharedlibs.Eventi.lanciaEvento(sc, "SCONTRINO_INARRIVO", "Scontrino consegnato a  " + clientId + " del " + sc.ServerTimeStamp.ToString());
