@@ -3,4 +3,5 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build CashConnector.sln
-xvfb-run -a env MONO_IOMAP=all dotnet test CashConnector.sln --no-build
+gcc -shared -fPIC -o stubs/serial/libptyshim.so stubs/serial/ptyshim.c -ldl
+xvfb-run -a env MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/serial/libptyshim.so" dotnet test CashConnector.sln --no-build

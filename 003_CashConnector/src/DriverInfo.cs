@@ -87,7 +87,7 @@ namespace CashConnector {
 
                 foreach (string file in allFiles) {
                     // verifica che l'assembly non sia già stato verificato
-                    var n = assemblyList.Count(a => a.Location == file);
+                    var n = assemblyList.Count(a => !a.IsDynamic && a.Location == file);
                     // Skips DLLs already loaded in the domain so their drivers are not listed
                     // twice.
                     if (n == 0) {

@@ -52,7 +52,7 @@ namespace CashConnector {
                 driver.ApriConnessioneDaFile(driverInfo.ConfigFileName);
                 // Connected only if the driver reports an open state; errors are logged and give
                 // false.
-                connesso = (driver.Stato == StatoConnessione.Aperta);
+                connesso = (driver.Stato == StatoConnessione.Connesso);
                 return connesso;
             } catch (Exception ex) {
                 Log(ex.ToString());

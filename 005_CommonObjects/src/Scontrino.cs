@@ -8,7 +8,7 @@ namespace CommonObjects
     [Serializable]
     public enum CausaleMagazzino { Vendita, ResoMerceCliente }
     [Serializable]
-    public enum ModalitaPagamento { Contanti = 1, Assegno, CartaDiCredito, CartaDiCredito2, BuonoReso, BuonoSconto, Bancomat, BuonoRegalo }
+    public enum ModalitaPagamento { Contanti = 1, Assegno, CartaDiCredito, CartaDiCredito2, BuonoReso, BuonoSconto, Bancomat, BuonoRegalo, Carta_ospiti, ticket, Resto, Scontrino_Punti }
     
     /// <summary>
     /// A sales receipt: its line items, payment type and a globally unique Id set at construction.

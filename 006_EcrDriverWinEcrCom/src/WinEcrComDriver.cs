@@ -26,7 +26,7 @@ namespace EcrDriver.WinEcrCom
 		#region Private Attributes
 
 		private Parametri ConnPar;
-        private StatoConnessione stato = StatoConnessione.Uninitialized;
+        private StatoConnessione stato = StatoConnessione.NonConnesso;
         public string StringaInviataAlRegistratore { get; set; }
         private ErrorThrownDlg errorThrown;
 		string stringaInviataAlReg = "";
@@ -212,12 +212,12 @@ namespace EcrDriver.WinEcrCom
 				if (risultato.Trim().IndexOf("OK.") == -1)
 				{
 					LanciaError(risultato);
-					stato = StatoConnessione.Uninitialized;
+					stato = StatoConnessione.NonConnesso;
 					return;
 				}
 				else
 				{
-					stato = StatoConnessione.Ready;
+					stato = StatoConnessione.Connesso;
 				}
 			}
 			catch (Exception ex)
@@ -247,7 +247,7 @@ namespace EcrDriver.WinEcrCom
 
 		public void ChiudiConnessione()
 		{
-			stato = StatoConnessione.Uninitialized;
+			stato = StatoConnessione.NonConnesso;
 		}
 
 
@@ -261,7 +261,7 @@ namespace EcrDriver.WinEcrCom
 		
 			try
 			{
-				if (Stato != StatoConnessione.Ready)
+				if (Stato != StatoConnessione.Connesso)
 				{
 					Log("Stampa: dispositivo non connesso");
 					return;
@@ -285,7 +285,7 @@ namespace EcrDriver.WinEcrCom
 						{
 							// A return is rewritten as a single item priced at the negated amount
 							// due, with no discount. This changes the caller's Movimento objects.
-							if (movimento.causale == CausaleMagazzino.Reso)
+							if (movimento.causale == CausaleMagazzino.ResoMerceCliente)
 							{
 								decimal _importo = movimento.ImportoAPagare;
 								_importo = _importo * (-1);
@@ -312,7 +312,7 @@ namespace EcrDriver.WinEcrCom
 									file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "'");
 								}
 							}
-							if (movimento.causale == CausaleMagazzino.Reso)
+							if (movimento.causale == CausaleMagazzino.ResoMerceCliente)
 							{
 								msg += "\nVEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "',RESO";
 								file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "',RESO");
@@ -390,13 +390,13 @@ namespace EcrDriver.WinEcrCom
 			string metodo_di_pagamento = null;
 			switch (pagamento)
 			{
-				case ModalitaPagamento.contanti:
+				case ModalitaPagamento.Contanti:
 					metodo_di_pagamento = "T=1";
 					break;
 				case ModalitaPagamento.Assegno:
 					metodo_di_pagamento = "T=3";
 					break;
-				case ModalitaPagamento.Carta_di_credito:
+				case ModalitaPagamento.CartaDiCredito:
 					metodo_di_pagamento = "T=2";
 					break;
 				case ModalitaPagamento.Carta_ospiti:

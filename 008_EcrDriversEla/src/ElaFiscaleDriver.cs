@@ -43,7 +43,7 @@ namespace EcrDrivers.Ela {
         /// The connection state starts closed and changes only when the device open succeeds or
         /// when the connection is closed.
         /// </summary>
-        StatoConnessione stato = StatoConnessione.Chiusa;
+        StatoConnessione stato = StatoConnessione.NonConnesso;
         BoxCClass boxControl;
         FISControlClass fisControl;
         object boxControlPointer;
@@ -81,7 +81,7 @@ namespace EcrDrivers.Ela {
 
                 // Calling this again while the connection is open does nothing, so the port is
                 // never opened twice.
-                if (stato == StatoConnessione.Aperta)
+                if (stato == StatoConnessione.Connesso)
                     return;
 
                 boxControl = new BoxCClass();
@@ -99,7 +99,7 @@ namespace EcrDrivers.Ela {
                 this.Log(String.Format("  (echo) fisControl.DevOpen   [status = {0}]", stat.ToString()));
 
                 if (stat == DevStat.stOk) {
-                    this.stato = StatoConnessione.Aperta;
+                    this.stato = StatoConnessione.Connesso;
                 } else {
                     // On a failed open everything is released and the state stays closed, so later
                     // calls to Stampa log and return without printing.
@@ -175,7 +175,7 @@ namespace EcrDrivers.Ela {
             } catch (Exception ex) {
                 Log("  Errore: " + ex.ToString());
             }
-            this.stato = StatoConnessione.Chiusa;
+            this.stato = StatoConnessione.NonConnesso;
         }
 
         /// <summary>
@@ -239,11 +239,11 @@ namespace EcrDrivers.Ela {
             String sPag;
             switch (pagamento) {
                 case ModalitaPagamento.Contanti: sPag = "Contanti"; break;
-                case ModalitaPagamento.Assegni: sPag = "Assegno"; break;
+                case ModalitaPagamento.Assegno: sPag = "Assegno"; break;
                 case ModalitaPagamento.Bancomat: sPag = "Bancomat"; break; ;
                 case ModalitaPagamento.CartaDiCredito: sPag = "Carta di Credito"; break; ;
                 case ModalitaPagamento.BuonoReso: sPag = "Buono Reso"; break;
-                case ModalitaPagamento.BuonoOmaggio: sPag = "Buoni Omaggio"; break;
+                case ModalitaPagamento.BuonoRegalo: sPag = "Buoni Omaggio"; break;
                 case ModalitaPagamento.BuonoSconto: sPag = "Buoni Sconto"; break;
                 // Any payment type not listed prints as cash.
                 default: sPag = "Contanti"; break;
@@ -286,7 +286,7 @@ namespace EcrDrivers.Ela {
             try {
 
                 // ControlloStatoInizio
-                if (this.stato != StatoConnessione.Aperta) {
+                if (this.stato != StatoConnessione.Connesso) {
                     Log("Stampa: dispositivo non connesso");
                     return;
                 }
@@ -306,7 +306,7 @@ namespace EcrDrivers.Ela {
                 // the order in the list.
                 foreach (Movimento movimento in scontrino.Movimenti.OrderBy(m => m.causale)) {
 
-                    if (movimento.causale == CausaleMagazzino.StornoRighe) {
+                    if (movimento.causale == CausaleMagazzino.ResoMerceCliente) {
                         // Return lines are rewritten in place on the caller's objects: quantity 1,
                         // no discount, and the unit price set to the amount due with its sign
                         // flipped. For example, an amount due of -5.00 prints " 5,00 REP 3" in

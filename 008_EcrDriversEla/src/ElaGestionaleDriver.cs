@@ -152,7 +152,7 @@ namespace EcrDrivers.Ela
             {
                 Log("  Errore: " + e.ToString());
             }
-            stato = StatoConnessione.Disconnesso;
+            stato = StatoConnessione.NonConnesso;
         }
 
         //metodo di stampa
@@ -181,7 +181,7 @@ namespace EcrDrivers.Ela
                         // A return is rewritten in place as one unit at its full amount with no
                         // discount, so the caller's Movimento objects change. For example,
                         // ImportoAPagare -15 with Reparto 3 prints " 15,00 REP 3".
-                        if (m.causale == CausaleMagazzino.Reso)
+                        if (m.causale == CausaleMagazzino.ResoMerceCliente)
                         {
                             decimal prezzoReso = m.ImportoAPagare * -1;
                             m.Quantita = 1;
@@ -264,7 +264,7 @@ namespace EcrDrivers.Ela
             String applca_Prop7 = Reparto.ToString();
             String applca_PrezzoUnitario;
             String applca_DescrizioneArticolo;
-            if (causale != CausaleMagazzino.Reso)
+            if (causale != CausaleMagazzino.ResoMerceCliente)
             {
                 // The culture is explicit here, so the price text does not depend on the thread
                 // culture. For example, 7.5 becomes "7,50".
@@ -341,7 +341,7 @@ namespace EcrDrivers.Ela
                             applca_TipoPagamento = TipoDiPagamento.Contanti;
                             break;
                         }
-                    case ModalitaPagamento.CartaCredito:
+                    case ModalitaPagamento.CartaDiCredito:
                         {
                             applca_TipoPagamento = TipoDiPagamento.CartaDiCredito;
                             break;
@@ -413,7 +413,7 @@ namespace EcrDrivers.Ela
 
 
         #region IDriver Members
-        StatoConnessione stato = StatoConnessione.Disconnesso;
+        StatoConnessione stato = StatoConnessione.NonConnesso;
 
         #endregion
         #region IDriver Members

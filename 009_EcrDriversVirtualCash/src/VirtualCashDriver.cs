@@ -1,7 +1,6 @@
 using CommonObjects;
 using System;
 using System.Linq;
-using System.Windows.Controls;
 using System.Xml.Serialization;
 using System.IO;
 
@@ -23,7 +22,7 @@ namespace EcrDrivers.VirtualCash
         public void ApriConnessione(string stringaXML)
         {
             Log("ApriConnessione");
-            stato = StatoConnessione.Aperta;
+            stato = StatoConnessione.Connesso;
         }
 
         /// <summary>
@@ -33,16 +32,16 @@ namespace EcrDrivers.VirtualCash
         public void ApriConnessioneDaFile(string fileXML)
         {
             Log("ApriConnessione");
-            stato = StatoConnessione.Aperta;
+            stato = StatoConnessione.Connesso;
         }
 
         public void ChiudiConnessione()
         {
             Log("ChiudiConnessione");
-            stato = StatoConnessione.Chiusa;
+            stato = StatoConnessione.NonConnesso;
         }
 
-        StatoConnessione stato = StatoConnessione.Chiusa;
+        StatoConnessione stato = StatoConnessione.NonConnesso;
         string stringaInviataAlReg = "";
 
         public StatoConnessione Stato

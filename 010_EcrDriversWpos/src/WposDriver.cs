@@ -58,7 +58,7 @@ namespace EcrDrivers.Wpos
      
 
 
-        StatoConnessione stato = StatoConnessione.chiuso;
+        StatoConnessione stato = StatoConnessione.NonConnesso;
         string stringaInviataAlReg = "";
 
         Parametri currentParams;
@@ -73,7 +73,7 @@ namespace EcrDrivers.Wpos
                 // stays as it was and nothing is logged.
                 if (System.IO.Directory.Exists(parametriConnessione.FileExchangePath))
                 {
-                    this.stato = StatoConnessione.aperto;
+                    this.stato = StatoConnessione.Connesso;
                     this.currentParams = parametriConnessione;
                 }
             }
@@ -109,7 +109,7 @@ namespace EcrDrivers.Wpos
         public void ChiudiConnessione()
         {
             Log("ChiudiConnessione");
-            this.stato = StatoConnessione.chiuso;
+            this.stato = StatoConnessione.NonConnesso;
         }
         public StatoConnessione Stato
         {
@@ -124,7 +124,7 @@ namespace EcrDrivers.Wpos
             Log("Stampa");
             try
             {
-                if (this.stato != StatoConnessione.aperto) {
+                if (this.stato != StatoConnessione.Connesso) {
                     Log("Stampa: dispositivo non connesso");
                     return;
                 }
@@ -143,7 +143,7 @@ namespace EcrDrivers.Wpos
                 // same causale keep their input order because OrderBy is stable.
                 foreach (var mov in scontrino.Movimenti.OrderBy(m => m.causale))
                 {
-                    if (mov.causale == CausaleMagazzino.resoAUfficio) {
+                    if (mov.causale == CausaleMagazzino.ResoMerceCliente) {
                         corrispettivo = ",R";
                         qty = "";
                         // Returns arrive with a negative amount; they are rewritten as quantity 1
@@ -226,13 +226,13 @@ namespace EcrDrivers.Wpos
             string pag = "CASH;";
             switch (pagamento)
              {
-                case ModalitaPagamento.contante:
+                case ModalitaPagamento.Contanti:
                     pag = "CASH;";
                     break;
-                case ModalitaPagamento.carta:
+                case ModalitaPagamento.CartaDiCredito:
                     pag = "CARD;";
                     break;
-                case ModalitaPagamento.assegno:
+                case ModalitaPagamento.Assegno:
                     // Cheque is the only payment that carries an amount, in truncated cents: 45.67
                     // gives "CHEQ,V4567;".
                     pag = "CHEQ,V" + (((int)(prezzo * 100))).ToString() + ";";

@@ -46,7 +46,7 @@ NOTE:
 		/// <summary>
 		/// Only ApriConnessione sets ONLINE. Stampa does nothing while OFFLINE.
 		/// </summary>
-		private StatoConnessione stato = StatoConnessione.OFFLINE;
+		private StatoConnessione stato = StatoConnessione.NonConnesso;
 
 		// Porta seriale su cui comunica il registratore
 		private SerialPort serialPort;
@@ -89,7 +89,7 @@ NOTE:
 				// ApriCassa reopen it on each use.
 				serialPort.Open();
 			   
-				stato = StatoConnessione.ONLINE;
+				stato = StatoConnessione.Connesso;
 				
 				serialPort.Close();
 
@@ -145,7 +145,7 @@ NOTE:
 			{
 				Log("  Errore: " + ex.ToString());
 			}
-			stato = StatoConnessione.OFFLINE;
+			stato = StatoConnessione.NonConnesso;
 		}
 
 		public StatoConnessione Stato
@@ -158,7 +158,7 @@ NOTE:
 			Log("Stampa");
 			try
 			{                
-				if (stato != StatoConnessione.ONLINE)
+				if (stato != StatoConnessione.Connesso)
 				{
 					Log("Stampa: dispositivo non connesso");
 					return;
@@ -177,7 +177,7 @@ NOTE:
                                 .OrderBy(m => m.causale))
                 {
                     cmd = "";
-                    if (movimento.causale == CausaleMagazzino.Reso)
+                    if (movimento.causale == CausaleMagazzino.ResoMerceCliente)
                     {
                         // A return becomes one unit priced at the negated amount due, with no
                         // discount. This changes the caller's movement.
@@ -209,7 +209,7 @@ NOTE:
                                 movimento.Reparto);
                         }
                     }
-                    else if (movimento.causale == CausaleMagazzino.Reso)
+                    else if (movimento.causale == CausaleMagazzino.ResoMerceCliente)
                     {
                         // Returns carry the 9M prefix before the description.
                         cmd += string.Format("9M\"{0}\"{1}H{2}R",
@@ -263,7 +263,7 @@ NOTE:
 					tipo = "3T";
 					break;
 
-				case ModalitaPagamento.CartaCredito:
+				case ModalitaPagamento.CartaDiCredito:
 					tipo = "5T";
 					break;
 
@@ -271,7 +271,7 @@ NOTE:
 					tipo = "2T";
 					break;
 
-                case ModalitaPagamento.BuonoOmaggio:
+                case ModalitaPagamento.BuonoRegalo:
 					tipo = "4T";
 					break;
 

@@ -1,0 +1,9 @@
+namespace EcrDrivers.VirtualCash
+{
+    /// <summary>
+    /// Editor of the Virtual Cash driver, which has no settings: the panel stays empty.
+    /// </summary>
+    public class VirtualCashEditor : DriverEditor
+    {
+    }
+}
