@@ -225,8 +225,8 @@ namespace DranoLio.main
                 string tmpStr = "";
                 while (!this.stop)
                 {
-                    // Reading blocks in the inner loop until the server closes the stream; the 300
-                    // ms sleep only runs between such ends.
+                    // Reading blocks in the inner loop until the server closes the stream, which
+                    // ends the connection.
                     Thread.Sleep(300);
                     if (connServer != null)
                     {
@@ -246,6 +246,7 @@ namespace DranoLio.main
                                 gestisciComandiTestuali(tmpStr);
                             }
                         }
+                        stop = true;
 
                     }
                     else
@@ -268,6 +269,8 @@ namespace DranoLio.main
             }
         }
 
+        // Both disconnetti and the reading thread, woken by the closed socket, clean up: one at a time.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private void distruggiTcpObj()
         {
             if (connServer != null)
@@ -351,10 +354,10 @@ namespace DranoLio.main
             switch (msg)
             {
                 case "CLIENT_ESISTENTE":
-                    // A duplicate client ID makes the server reject this connection, so it
-                    // disconnects before raising the event.
-                    disconnetti();
+                    // A duplicate client ID makes the server reject this connection. The event is
+                    // raised first: disconnetti aborts this very thread.
                     Eventi.lanciaEvento(this, "CLIENT_ESISTENTE", "Il Client " + clientId + " risulta già collegato");
+                    disconnetti();
                     break;
                 case "CLIENT_ONLINE":
                     Eventi.lanciaEvento(this, "CLIENT_ONLINE", "Il Client " + clientId + " è collegato ");
