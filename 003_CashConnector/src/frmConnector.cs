@@ -179,7 +179,8 @@ namespace CashConnector {
                     break;
                 case MS_TIPO_EVENTO.SCONTRINO_INARRIVO:
                     Scontrino sc = (Scontrino)sender;
-                    log(messaggio);
+                    if (!debug)
+                        log(messaggio);
                     ecrConnector.Stampa(sc);
                     if (ecrConnector.Connesso && tcpClient != null)
                         tcpClient.inviaMex(MS_TIPO_EVENTO.SC_PRINT_OK_WEB_CLIENTID.Replace("[CLIENTID]", sc.IDVendita));
