@@ -39,7 +39,7 @@ namespace GaltaZo
         [DispId(0x68030008)]
         DateTime DataFisc { [TypeLibFunc((short) 0x400), DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x68030007)]
-        BoxObjects.printAlignLogo printAlignLogo { [TypeLibFunc((short) 0x400), DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007), TypeLibFunc((short) 0x400)] set; }
+        PRNCntrl.printAlignLogo printAlignLogo { [TypeLibFunc((short) 0x400), DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007), TypeLibFunc((short) 0x400)] set; }
         [DispId(0x68030006)]
         short FrasiCortesia { [DispId(0x68030006), TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x68030005)]
@@ -53,7 +53,7 @@ namespace GaltaZo
         [DispId(0x68030001)]
         string Tipo { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001), TypeLibFunc((short) 0x400)] get; }
         [DispId(0x68030000)]
-        BoxObjects.tValuta Valuta { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000), TypeLibFunc((short) 0x400)] get; }
+        GaltaZo.tValuta Valuta { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000), TypeLibFunc((short) 0x400)] get; }
         [DispId(0x6003000c), MethodImpl(MethodImplOptions.InternalCall)]
         BoxObjects.DevStat DevOpen([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object Device);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000d)]
@@ -127,7 +127,7 @@ namespace GaltaZo
         [DispId(0x6003002f), MethodImpl(MethodImplOptions.InternalCall)]
         BoxObjects.DevStat SLIPSel([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Importo, [In] bool Fattura);
         [DispId(0x60030030), MethodImpl(MethodImplOptions.InternalCall)]
-        BoxObjects.DevStat IntestaRotolo([In] BoxObjects.tRotolo sRot);
+        BoxObjects.DevStat IntestaRotolo([In] GaltaZo.tRotolo sRot);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030031)]
         BoxObjects.DevStat GetLastResult();
         [DispId(0x60030037), MethodImpl(MethodImplOptions.InternalCall)]

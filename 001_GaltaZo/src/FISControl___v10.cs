@@ -5,6 +5,7 @@ using BoxObjects;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// ComImport interface: the runtime binds each member by its position in the COM vtable, so
 	/// members must stay in this order. Adding, removing or reordering any of them shifts every

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using BoxObjects;
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// The TypeLibType value 16 is the hidden flag from the type library. Members are called
     /// through vtable slots in declaration order, because no InterfaceType attribute overrides the

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// COM binds calls on this interface by slot position in the declared order, not by name.
 	/// Members must never be reordered, inserted or removed here, or every later call lands on the

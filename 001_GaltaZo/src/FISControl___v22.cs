@@ -5,6 +5,7 @@ using BoxObjects;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// COM interface imported from the control's type library. Because it is marked ComImport, the
 	/// runtime calls members through the interface's vtable slots in declaration order. Reordering,

@@ -1,4 +1,5 @@
 namespace GaltaZo {
+    using PRNCntrl;
     using System;
     using BoxObjects;
 

@@ -1,4 +1,5 @@
 namespace GaltaZo {
+    using PRNCntrl;
     using BoxObjects;
     using System;
     using System.Runtime.CompilerServices;

@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// ComImport means the runtime supplies no body for any member here. Every call is forwarded to
     /// the COM object registered under this GUID. The GUID, the member order and the signatures

@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     #pragma warning disable CS1591
     using BoxObjects;
     using System;

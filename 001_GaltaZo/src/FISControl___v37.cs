@@ -2,6 +2,7 @@
 
 namespace GaltaZo
 {
+    using PRNCntrl;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

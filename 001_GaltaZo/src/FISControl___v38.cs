@@ -1,4 +1,5 @@
 namespace GaltaZo {
+    using PRNCntrl;
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
@@ -56,7 +57,7 @@ namespace GaltaZo {
         int get_TimeOut();
         
         /// <summary>
-        /// UnmanagedType.Date carries the value as an OLE Automation DATE, a double counting days.
+        /// A DateTime is carried as an OLE Automation DATE, a double counting days.
         /// Fractional days give the time of day, and dates before year 100 cannot be represented.
         /// </summary>
         [DispIdAttribute(1745027081)]
@@ -64,7 +65,6 @@ namespace GaltaZo {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(1745027081)]
             [TypeLibFuncAttribute(((short)(1024)))]
-            [return: MarshalAsAttribute(UnmanagedType.Date)]
             get;
         }
         
@@ -77,7 +77,6 @@ namespace GaltaZo {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(1745027080)]
             [TypeLibFuncAttribute(((short)(1024)))]
-            [return: MarshalAsAttribute(UnmanagedType.Date)]
             get;
         }
         
@@ -86,7 +85,7 @@ namespace GaltaZo {
         /// share one DispId and differ only by invoke kind.
         /// </summary>
         [DispIdAttribute(1745027079)]
-        GaltaZo.printAlignLogo printAlignLogo {
+        PRNCntrl.printAlignLogo printAlignLogo {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [TypeLibFuncAttribute(((short)(1024)))]
             [DispIdAttribute(1745027079)]
@@ -389,7 +388,7 @@ namespace GaltaZo {
         [DispIdAttribute(1610809388)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        BoxObjects.DevStat Fisc_TrendData([InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateStart, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateEnd, [InAttribute()] bool progr);
+        BoxObjects.DevStat Fisc_TrendData([InAttribute()] System.DateTime DateStart, [InAttribute()] System.DateTime DateEnd, [InAttribute()] bool progr);
         
         /// <summary>
         /// Cong is a boolean flag, and sLine is written back after the call like the other ref
@@ -464,13 +463,13 @@ namespace GaltaZo {
         [DispIdAttribute(1610809419)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        BoxObjects.DevStat Fisc_EJ_NZ([InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime Day, [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string NumNZ);
+        BoxObjects.DevStat Fisc_EJ_NZ([InAttribute()] System.DateTime Day, [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string NumNZ);
         
         [TypeLibFuncAttribute(((short)(64)))]
         [DispIdAttribute(1610809426)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        BoxObjects.DevStat Fisc_EJ_Lettura([InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateStart);
+        BoxObjects.DevStat Fisc_EJ_Lettura([InAttribute()] System.DateTime DateStart);
         
         /// <summary>
         /// Fisc_EJ_Stampa and Fisc_EJ_Read take the same seven arguments in the same order. NZ and
@@ -479,7 +478,7 @@ namespace GaltaZo {
         [DispIdAttribute(1610809427)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        BoxObjects.DevStat Fisc_EJ_Stampa([InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateStart, [InAttribute()] short NZStart, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateEnd, [InAttribute()] short NZEnd, [InAttribute()] short Tipo, [InAttribute()] short ScontrinoStart, [InAttribute()] short ScontrinoEnd);
+        BoxObjects.DevStat Fisc_EJ_Stampa([InAttribute()] System.DateTime DateStart, [InAttribute()] short NZStart, [InAttribute()] System.DateTime DateEnd, [InAttribute()] short NZEnd, [InAttribute()] short Tipo, [InAttribute()] short ScontrinoStart, [InAttribute()] short ScontrinoEnd);
         
         /// <summary>
         /// StampaDifferita is a real get/set property because its setter takes the value by value,
@@ -574,7 +573,7 @@ namespace GaltaZo {
         [DispIdAttribute(1610809502)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        BoxObjects.DevStat Fisc_EJ_Read([InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateStart, [InAttribute()] short NZStart, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Date)] System.DateTime DateEnd, [InAttribute()] short NZEnd, [InAttribute()] short Tipo, [InAttribute()] short ScontrinoStart, [InAttribute()] short ScontrinoEnd);
+        BoxObjects.DevStat Fisc_EJ_Read([InAttribute()] System.DateTime DateStart, [InAttribute()] short NZStart, [InAttribute()] System.DateTime DateEnd, [InAttribute()] short NZEnd, [InAttribute()] short Tipo, [InAttribute()] short ScontrinoStart, [InAttribute()] short ScontrinoEnd);
         
         [DispIdAttribute(1610809509)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

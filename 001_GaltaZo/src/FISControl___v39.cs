@@ -81,7 +81,7 @@ namespace GaltaZo
         /// browsers but does not block access.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-        GaltaZo.printAlignLogo printAlignLogo
+        PRNCntrl.printAlignLogo printAlignLogo
         {
             [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispIdAttribute(1745027079)]

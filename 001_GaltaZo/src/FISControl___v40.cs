@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// COM interface imported from a type library and never implemented in managed code. With no
 	/// InterfaceType attribute the runtime treats it as dual, so calls bind through the vtable in

@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
 	using System;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Runtime.CompilerServices;

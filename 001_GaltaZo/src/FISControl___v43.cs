@@ -2,6 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 
     /// <summary>
     /// Declared as a ComImport interface with no InterfaceType attribute, so the runtime treats it

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// The runtime binds this interface to the COM object by its Guid alone, so the C# name can
     /// change but the Guid cannot. With ComImport and no InterfaceType attribute, the interface is

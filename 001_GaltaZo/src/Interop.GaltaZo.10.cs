@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// COM import of a dual interface. No InterfaceType attribute is given, so the runtime treats
 	/// it as dual and binds calls through vtable slots in declaration order, not by DispId.

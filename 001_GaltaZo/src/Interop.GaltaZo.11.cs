@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// Imported COM dispatch interface for the fiscal control. The Guid and every DispId must match
     /// the registered type library exactly, because calls are bound by those numbers rather than by

@@ -63,7 +63,7 @@ namespace GaltaZo
         /// qualified so the member name does not hide it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-        GaltaZo.printAlignLogo printAlignLogo { [System.Runtime.InteropServices.DispIdAttribute(1745027079)] [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027079)] [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] set; }
+        PRNCntrl.printAlignLogo printAlignLogo { [System.Runtime.InteropServices.DispIdAttribute(1745027079)] [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] get; [System.Runtime.InteropServices.DispIdAttribute(1745027079)] [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)] set; }
 
         /// <summary>
         /// This count is a 16-bit short. FrasiRAEE_Linee and FrasiFattura return strings instead,

@@ -80,7 +80,7 @@ namespace GaltaZo
 		/// have get-then-set order, and each keeps its own vtable slot.
 		/// </summary>
 		[global::System.Runtime.InteropServices.DispId(1745027079)]
-		global::GaltaZo.printAlignLogo printAlignLogo
+		global::PRNCntrl.printAlignLogo printAlignLogo
 		{
 			[global::System.Runtime.InteropServices.DispId(1745027079)]
 			[global::System.Runtime.InteropServices.TypeLibFunc(1024)]

@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     using BoxObjects;
     using System;
     using System.Runtime.CompilerServices;

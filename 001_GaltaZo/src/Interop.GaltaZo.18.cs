@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     using System;
     using BoxObjects;
     using System.Runtime.CompilerServices;

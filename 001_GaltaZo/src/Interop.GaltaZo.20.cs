@@ -7,6 +7,7 @@ using System.Security;
 using Microsoft.Win32;
 namespace GaltaZo
 {
+    using PRNCntrl;
 	/// <summary>
 	/// The Guid must stay equal to the interface id registered by the COM server. A mismatch makes
 	/// the cast to this interface fail at run time with an InvalidCastException.

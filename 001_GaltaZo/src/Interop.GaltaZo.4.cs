@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// Binds to an existing COM interface by this IID, so the GUID must stay equal to the one in
     /// the registered type library, or every cast to this interface from the control object fails.

@@ -1,5 +1,6 @@
 namespace GaltaZo
 {
+    using PRNCntrl;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

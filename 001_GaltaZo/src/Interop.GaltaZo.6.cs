@@ -84,7 +84,7 @@ namespace GaltaZo
         }
         
         [DispId(1745027079)]
-        BoxObjects.printAlignLogo printAlignLogo
+        PRNCntrl.printAlignLogo printAlignLogo
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027079)]
@@ -156,7 +156,7 @@ namespace GaltaZo
         }
         
         [DispId(1745027072)]
-        BoxObjects.tValuta Valuta
+        GaltaZo.tValuta Valuta
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027072)]
@@ -355,7 +355,7 @@ namespace GaltaZo
         
         [DispId(1610809392)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        BoxObjects.DevStat IntestaRotolo([In()] BoxObjects.tRotolo sRot);
+        BoxObjects.DevStat IntestaRotolo([In()] GaltaZo.tRotolo sRot);
         
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall)]

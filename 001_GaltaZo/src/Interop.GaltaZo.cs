@@ -2,6 +2,7 @@
 
 namespace GaltaZo
 {
+    using PRNCntrl;
     /// <summary>
     /// Declares the device's COM dual interface under its type-library GUID, so the runtime can
     /// hand this type out for any object that exposes that interface. Calls go through the vtable,

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace GaltaZo {
+    using PRNCntrl;
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;

@@ -2,6 +2,7 @@ namespace GaltaZo
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using PRNCntrl;
 
     /// <summary>
     /// COM class wrapper; the GUID must match the registered component's CLSID, or creation fails.

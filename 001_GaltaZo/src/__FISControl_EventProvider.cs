@@ -116,7 +116,6 @@ namespace GaltaZo
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

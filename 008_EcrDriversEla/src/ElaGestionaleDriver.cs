@@ -89,7 +89,7 @@ namespace EcrDrivers.Ela
 
                 // Connesso is set only when both devices return DS_OK. The descriptor write runs
                 // on every successful open.
-                if (Stat == DevStat.DS_OK && stat2 == DevStat.DS_OK)
+                if (Stat == DevStat.stOk && stat2 == DevStat.stOk)
                 {
                     stato = StatoConnessione.Connesso;
                     int key = 122;

@@ -30,7 +30,7 @@ namespace CashConnector.Tests
         {
             DriverInfo d = Aiuto.Driver("EcrDrivers.Wpos.WposDriver");
             string[] nomi = DriverInfo.DriverList.Select(x => x.FriendlyName).ToArray();
-            foreach (string nome in new[] { "WinEcrCom", "Virtual Cash", "Wpos", "Xon / Xoff" })
+            foreach (string nome in new[] { "WinEcrCom", "Virtual Cash", "Wpos", "Xon / Xoff", "Ela Fiscale", "Ela Gestionale" })
                 Assert.Contains(nome, nomi);
             Assert.Equal(cartella + "WposDriver.cfg", d.ConfigFileName);
         }
@@ -138,6 +138,8 @@ namespace CashConnector.Tests
         [InlineData("EcrDriver.WinEcrCom.WinEcrComDriver")]
         [InlineData("EcrDrivers.Wpos.WposDriver")]
         [InlineData("EcrDrivers.XonXoff.XonXoffDriver")]
+        [InlineData("EcrDrivers.Ela.ElaGestionaleDriver")]
+        [InlineData("EcrDrivers.Ela.ElaFiscaleDriver")]
         public void StampaSenzaConnessioneNonStampa(string driver)
         {
             IDriver d = Aiuto.Driver(driver).CreateDriverInstance();
