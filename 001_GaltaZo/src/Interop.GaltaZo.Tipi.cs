@@ -14,9 +14,8 @@ namespace GaltaZo
     }
 
     /// <summary>
-    /// Coclass interface of the fiscal control.
+    /// Class interface of the fiscal control, joining its default and event interfaces.
     /// </summary>
-    [CoClass(typeof(FISControlClass))]
     public interface FISControl : _FISControl, __FISControl_Event
     {
     }
@@ -55,16 +54,21 @@ namespace GaltaZo
     public delegate void __FISControl_EndDataFromEJEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string a);
 
     /// <summary>
-    /// Coclass interface of CmdContainerClass.
+    /// Coclass interface of CmdContainerClass; it carries the Guid of its default interface.
     /// </summary>
+    [ComImport]
+    [Guid("9AE1508F-8D0B-43F4-8FE0-1CDC21CA17C6")]
     [CoClass(typeof(CmdContainerClass))]
     public interface CmdContainer : _CmdContainer
     {
     }
 
     /// <summary>
-    /// Coclass interface of PDKServiceClass; _PDKService is the printer control's, in PRNCntrl.
+    /// Coclass interface of PDKServiceClass; _PDKService is the printer control's, in PRNCntrl,
+    /// and its Guid is carried here too.
     /// </summary>
+    [ComImport]
+    [Guid("5C6710D4-79F0-11D6-8A8A-000102A754D9")]
     [CoClass(typeof(PDKServiceClass))]
     public interface PDKService : _PDKService
     {

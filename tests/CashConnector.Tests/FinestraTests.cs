@@ -108,5 +108,40 @@ namespace CashConnector.Tests
             Assert.DoesNotContain("SC_PRINT_OK_WEB_F2", f.txtLog.Text);
             f.Close();
         }
+
+        [Fact]
+        public void ConnetteAllAvvioERiconnetteIlServer()
+        {
+            frmConnector f = Configura("EcrDrivers.VirtualCash.VirtualCashDriver", "AUT");
+            f.txtServer.Text = "127.0.0.2";
+            f.chkConnettiAllAvvio.Checked = true;
+            f.chkRiconnetti.Checked = true;
+            f.btnSalva.PerformClick();
+            f.Close();
+            ParametriGlobali.Global.KeepAliveIntervalInSeconds = 1;
+            try
+            {
+                Hub hub = new Hub("127.0.0.2");
+                f = Apri();
+                Assert.True(Aiuto.Attendi(() => Verde(f.picHub)), f.txtLog.Text);
+                Assert.True(Verde(f.picEcr));
+                hub.Scrivi("NEED_UPDATE:versione 2.0");
+                Assert.True(Aiuto.Attendi(() => Application.OpenForms["frmNotifica"] != null));
+                Application.OpenForms["frmNotifica"].Close();
+
+                hub.Dispose();
+                Assert.True(Aiuto.Attendi(() => !Verde(f.picHub)), f.txtLog.Text);
+                hub = new Hub("127.0.0.2");
+                Assert.True(Aiuto.Attendi(() => Verde(f.picHub)), f.txtLog.Text);
+                f.Close();
+                hub.Dispose();
+            }
+            finally
+            {
+                ParametriGlobali.Global.KeepAliveIntervalInSeconds = 10;
+                f = Configura("EcrDrivers.VirtualCash.VirtualCashDriver", "AUT");
+                f.Close();
+            }
+        }
     }
 }

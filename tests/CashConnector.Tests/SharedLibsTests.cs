@@ -117,6 +117,30 @@ namespace CashConnector.Tests
         }
 
         [Fact]
+        public void ProtocolloRicomponeOggettiSpezzati()
+        {
+            BinaryProtocol invio = new BinaryProtocol();
+            byte[] primo = invio.getBytesForSendingObject(new Message(MessageType.Scontrino, Esempio("P1"), "C01"));
+            byte[] secondo = invio.getBytesForSendingObject("fine");
+            Assert.Equal(primo.Length - 4, BitConverter.ToInt32(primo, 0));
+            byte[] flusso = new byte[primo.Length + secondo.Length];
+            primo.CopyTo(flusso, 0);
+            secondo.CopyTo(flusso, primo.Length);
+
+            BinaryProtocol ricezione = new BinaryProtocol();
+            int offset = 0, count = 2;
+            Assert.False(ricezione.ReadBytes(flusso, ref offset, ref count));
+            count = primo.Length + 3;
+            Assert.True(ricezione.ReadBytes(flusso, ref offset, ref count));
+            Assert.Equal(primo.Length, offset);
+            Assert.Equal("P1", ((Scontrino)((Message)ricezione.getIncomingObject()).data).IDVendita);
+            count = flusso.Length - offset;
+            Assert.True(ricezione.ReadBytes(flusso, ref offset, ref count));
+            Assert.Equal(0, count);
+            Assert.Equal("fine", ricezione.getIncomingObject());
+        }
+
+        [Fact]
         public void LogWriterScriveIlFileGiornaliero()
         {
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
