@@ -3,9 +3,13 @@
 // (BoxCClass.Carta), and works only once DevOpen got the reference of an open BoxCClass.
 using BoxObjects;
 
-namespace APPCntrl
+namespace BoxObjects
 {
-    public class APPControlClass
+    /// <summary>
+    /// What the two controls share: they open on the reference of an open BoxCClass and write
+    /// each call on its paper.
+    /// </summary>
+    public abstract class ControlloEla
     {
         object box;
 
@@ -21,13 +25,20 @@ namespace APPCntrl
             box = null;
         }
 
-        DevStat Esegui(string riga)
+        protected DevStat Esegui(string riga)
         {
             if (BoxCClass.Apri(box) != DevStat.stOk)
                 return DevStat.stError;
             BoxCClass.Scrivi(riga);
             return DevStat.stOk;
         }
+    }
+}
+
+namespace APPCntrl
+{
+    public class APPControlClass : ControlloEla
+    {
 
         public DevStat Preset_Write_Descrittori(ref int chiave, ref string descrizione)
         {
@@ -62,28 +73,11 @@ namespace APPCntrl
 
 namespace PRNCntrl
 {
-    public class PRNControlClass
+    public class PRNControlClass : ControlloEla
     {
-        object box;
-
-        public DevStat DevOpen(ref object boxRef)
-        {
-            DevStat stato = BoxCClass.Apri(boxRef);
-            box = stato == DevStat.stOk ? boxRef : null;
-            return stato;
-        }
-
-        public void DevClose()
-        {
-            box = null;
-        }
-
         public DevStat PrintLine(ref string riga)
         {
-            if (BoxCClass.Apri(box) != DevStat.stOk)
-                return DevStat.stError;
-            BoxCClass.Scrivi("PrintLine " + riga);
-            return DevStat.stOk;
+            return Esegui("PrintLine " + riga);
         }
     }
 }

@@ -35,14 +35,23 @@ namespace CashConnector.Tests
             Assert.Equal(cartella + "WposDriver.cfg", d.ConfigFileName);
         }
 
-        [Fact]
-        public void WinEcrComStampaSulRegistratore()
+        /// <summary>
+        /// The WinEcrCom editor saves logical port 3 and the folder of the wec.exe stand-in.
+        /// </summary>
+        static DriverInfo ConfiguraWec()
         {
             DriverInfo info = Aiuto.Driver("EcrDriver.WinEcrCom.WinEcrComDriver");
             DriverEditor editor = Aiuto.Mostra(info.CreateDriverEditorInstance());
             Aiuto.Imposta(editor, "txPortaLogica", "3");
             Aiuto.Imposta(editor, "txWecDir", cartella + "/");
             editor.SalvaParametri(info.ConfigFileName);
+            return info;
+        }
+
+        [Fact]
+        public void WinEcrComStampaSulRegistratore()
+        {
+            DriverInfo info = ConfiguraWec();
             string journal = Path.Combine(cartella, "wec.journal");
             File.Delete(journal);
 
@@ -58,11 +67,7 @@ namespace CashConnector.Tests
         [Fact]
         public void WinEcrComScontrinoRifiutatoFinisceInNonStampati()
         {
-            DriverInfo info = Aiuto.Driver("EcrDriver.WinEcrCom.WinEcrComDriver");
-            DriverEditor editor = Aiuto.Mostra(info.CreateDriverEditorInstance());
-            Aiuto.Imposta(editor, "txPortaLogica", "3");
-            Aiuto.Imposta(editor, "txWecDir", cartella + "/");
-            editor.SalvaParametri(info.ConfigFileName);
+            DriverInfo info = ConfiguraWec();
             string nonStampati = Path.Combine(Path.GetPathRoot(cartella), "MsScontrini", "NonStampati");
             int prima = Directory.Exists(nonStampati) ? Directory.GetFiles(nonStampati).Length : 0;
 
