@@ -195,8 +195,8 @@ namespace EcrDriver.WinEcrCom
 		}
 
 		/// <summary>
-		/// A null argument keeps the previous parameters. The register is only marked Ready when a
-		/// CLEAR command reports success; every other path leaves it Uninitialized.
+		/// A null argument keeps the previous parameters. The register is only marked Connesso when a
+		/// CLEAR command reports success; every other path leaves it NonConnesso.
 		/// </summary>
 		public void ApriConnessione(Parametri parametriConnessione)
 		{
@@ -252,7 +252,7 @@ namespace EcrDriver.WinEcrCom
 
 
 		/// <summary>
-		/// Does nothing unless a prior ApriConnessione reached Ready. Errors are only logged and
+		/// Does nothing unless a prior ApriConnessione reached Connesso. Errors are only logged and
 		/// never reach the caller.
 		/// </summary>
 		public void Stampa(Scontrino scontrino)

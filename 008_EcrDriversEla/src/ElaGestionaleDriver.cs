@@ -87,7 +87,7 @@ namespace EcrDrivers.Ela
                 DevStat stat2 = prnControl.DevOpen(ref boxControlPointer);
                 Log("  (echo) prnControl.DevOpen() [status = " + stat2.ToString() + "]");
 
-                // Connesso is set only when both devices return DS_OK. The descriptor write runs
+                // Connesso is set only when both devices return stOk. The descriptor write runs
                 // on every successful open.
                 if (Stat == DevStat.stOk && stat2 == DevStat.stOk)
                 {
@@ -126,7 +126,7 @@ namespace EcrDrivers.Ela
 
         }
         /// <summary>
-        /// Errors are only logged. The state becomes Disconnesso even when closing fails.
+        /// Errors are only logged. The state becomes NonConnesso even when closing fails.
         /// </summary>
         public void ChiudiConnessione()
         {

@@ -44,7 +44,7 @@ NOTE:
 	public class XonXoffDriver : IDriver
 	{
 		/// <summary>
-		/// Only ApriConnessione sets ONLINE. Stampa does nothing while OFFLINE.
+		/// Only ApriConnessione sets Connesso. Stampa does nothing while NonConnesso.
 		/// </summary>
 		private StatoConnessione stato = StatoConnessione.NonConnesso;
 
@@ -80,7 +80,7 @@ NOTE:
 				if (serialPort == null)
 					serialPort = new SerialPort();
 
-				// A non-numeric value throws here, and the catch logs it and sets OFFLINE.
+				// A non-numeric value throws here, and the catch logs it and sets NonConnesso.
 				serialPort.BaudRate = Int32.Parse(parametriConnessione.Velocita);
 				serialPort.DataBits = Int32.Parse(parametriConnessione.BitDati);
 				serialPort.Parity = (Parity) parametriConnessione.Parita;
