@@ -130,6 +130,9 @@ namespace CashConnector {
         }
 
         void connetti() {
+            // a connection already held is closed first: the hub takes one per till
+            if (tcpClient != null)
+                disconnetti();
             ParametriGlobali p = ParametriGlobali.Global;
             if (ecrConnector.SetDriver(p.DriverSelezionato))
                 ecrConnector.Connetti();
@@ -141,7 +144,8 @@ namespace CashConnector {
 
         void connettiHub() {
             ParametriGlobali p = ParametriGlobali.Global;
-            tcpClient = new TcpClientMs(p.Server, Globals.PortForClients, p.CodiceCliente, p.NumCassa,
+            // before the first Salva nothing is stored: the window's values are used
+            tcpClient = new TcpClientMs(p.Server, Globals.PortForClients, p.CodiceCliente ?? txtCodiceCliente.Text, p.NumCassa ?? txtNumCassa.Text,
                 Assembly.GetExecutingAssembly().GetName().Version.ToString());
             tcpClient.connetti();
         }

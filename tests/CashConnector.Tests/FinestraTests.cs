@@ -96,6 +96,33 @@ namespace CashConnector.Tests
         }
 
         [Fact]
+        public void ConnettiDaConnessoRiapreLaConnessione()
+        {
+            frmConnector f = Configura("EcrDrivers.VirtualCash.VirtualCashDriver", "RIC");
+            f.btnConnetti.PerformClick();
+            Assert.True(Aiuto.Attendi(() => Verde(f.picHub)), f.txtLog.Text);
+
+            f.btnConnetti.PerformClick();
+            Assert.True(Aiuto.Attendi(() => Verde(f.picHub)), f.txtLog.Text);
+            Assert.Equal(STATOCONSEGNA.CONSEGNATO, Consegna("RIC03", "F3"));
+            Assert.DoesNotContain("CLIENT_ESISTENTE", f.txtLog.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void PrimoAvvioConnettiSenzaImpostazioni()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree("Software\\CashConnector", false);
+            ParametriGlobali.Global = (ParametriGlobali)Activator.CreateInstance(typeof(ParametriGlobali), true);
+            frmConnector f = Apri();
+            f.btnConnetti.PerformClick();
+            Assert.True(Aiuto.Attendi(() => f.txtLog.Text.Contains("SERVER_NON_ATTIVO")), f.txtLog.Text);
+            Assert.False(Verde(f.picHub));
+            Assert.False(f.IsDisposed);
+            f.Close();
+        }
+
+        [Fact]
         public void RegistratoreNonConnessoNonConferma()
         {
             frmConnector f = Configura("EcrDrivers.Wpos.WposDriver", "OFF", e => Aiuto.Imposta(e, "txtPath", "/nessuna/cartella"));
