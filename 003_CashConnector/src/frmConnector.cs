@@ -145,7 +145,8 @@ namespace CashConnector {
         void connettiHub() {
             ParametriGlobali p = ParametriGlobali.Global;
             // before the first Salva nothing is stored: the window's values are used
-            tcpClient = new TcpClientMs(p.Server, Globals.PortForClients, p.CodiceCliente ?? txtCodiceCliente.Text, p.NumCassa ?? txtNumCassa.Text,
+            tcpClient = new TcpClientMs(p.Server, Globals.PortForClients,
+                p.CodiceCliente ?? txtCodiceCliente.Text, p.NumCassa ?? txtNumCassa.Text,
                 Assembly.GetExecutingAssembly().GetName().Version.ToString());
             tcpClient.connetti();
         }
