@@ -91,10 +91,16 @@ namespace CashConnector {
                     // Skips DLLs already loaded in the domain so their drivers are not listed
                     // twice.
                     if (n == 0) {
-                        // A DLL that is not a .NET assembly makes LoadFrom throw, which aborts the
-                        // whole scan and the type initializer.
-                        Assembly dll = Assembly.LoadFrom(file);
-                        FindPluginsInAssembly(dll);
+                        // A DLL that is not a .NET assembly, or whose types fail to load, is
+                        // skipped so the rest of the scan goes on.
+                        try {
+                            Assembly dll = Assembly.LoadFrom(file);
+                            FindPluginsInAssembly(dll);
+                        } catch (BadImageFormatException) {
+                        } catch (FileLoadException) {
+                        } catch (ReflectionTypeLoadException) {
+                        } catch (TypeLoadException) {
+                        }
                     }
                 }
 
