@@ -313,14 +313,18 @@ namespace DranoLio.main
         }
 
         /// <summary>
-        /// After 5 s it marks the delivery as failed and asks the server to disconnect; it runs
-        /// even if an outcome was already received, and it may then overwrite statoconsegna.
+        /// After 5 s it marks the delivery as failed and asks the server to disconnect, unless an
+        /// outcome was already received.
         /// </summary>
         private void waitFeedBackthBody()
         {
             try
             {
                 Thread.Sleep(5000);
+                if (consegnato)
+                {
+                    return;
+                }
                 statoconsegna = STATOCONSEGNA.ERRORECONSEGNA;
 
                 inviaStringa("ERRORE CONSEGNA PER L'ID" + Identificativo);

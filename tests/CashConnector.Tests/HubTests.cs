@@ -141,6 +141,13 @@ namespace CashConnector.Tests
                 Assert.Equal(STATOCONSEGNA.CONNECTORNOATTIVO, Consegna("NESSUNO01", SharedLibsTests.Esempio("W2")));
                 Assert.Equal(STATOCONSEGNA.SERVERNONATTIVO, Consegna("WEB01", SharedLibsTests.Esempio("W3"), 1));
                 Assert.ThrowsAny<Exception>(() => new MSWebClient("127.0.0.1", Globals.PortForWeb, "WEB01", new Scontrino()));
+
+                // the 5-second watchdog leaves a delivered receipt as it is
+                MSWebClient web = new MSWebClient("127.0.0.1", Globals.PortForWeb, "WEB01", SharedLibsTests.Esempio("W4"));
+                web.inviaScontrino();
+                Assert.True(Aiuto.Attendi(() => web.isScontrinoConsegnato));
+                System.Threading.Thread.Sleep(5500);
+                Assert.Equal(STATOCONSEGNA.CONSEGNATO, web.StatoConsegna);
                 cassa.disconnetti();
             }
         }
