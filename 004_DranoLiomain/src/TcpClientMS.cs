@@ -30,6 +30,7 @@ namespace DranoLio.main
         private string clientId = "";
         private bool connessoAlServer = false;
         private string versionInfo = "";
+        private readonly object lockWr = new object();
 
         public bool ConnessoAlServer
         {
@@ -132,11 +133,12 @@ namespace DranoLio.main
                 wr = new StreamWriter(stream);
                 rd = new StreamReader(stream);
                 Message messageConnect = new Message(MessageType.ClientIdRegister, null, this.clientId);
-                // Set before the connection request is sent; later it is refreshed only by OKPING.
+                // Set before the connection request is sent; later it is refreshed by OKPING and cleared on disconnection.
                 connessoAlServer = true;
                 String mex = Conversione.getJsonStringFromObject(messageConnect);
                 inviaMex(mex);
                 Connected = true;
+                stop = false;
 
                 thConnServer = new Thread(tcpClientThBody);
                 thConnServer.Name = "Client_Connection_Thread" + clientId;
@@ -150,6 +152,7 @@ namespace DranoLio.main
             catch (Exception ex)
             {
                 Connected = false;
+                connessoAlServer = false;
                 TcServerSharedlibs.Eventi.lanciaEvento(this, "SERVER_NON_ATTIVO", ex.ToString());
             }
         }
@@ -162,7 +165,7 @@ namespace DranoLio.main
         {
             try
             {
-                while (true)
+                while (!stop)
                 {
                     Thread.Sleep(1000);
                     // A null message writes just a line terminator and raises no OUTGOING_MESSAGE
@@ -185,7 +188,13 @@ namespace DranoLio.main
             //Imposta la variabile Stop sui thread a true in questo modo terminano il ciclo e si chiudono 
             //eliminando anche tutti gli oggetti inseriti nel thread
 
-            inviaMex(null);
+            try
+            {
+                inviaMex(null);
+            }
+            catch (Exception)
+            {
+            }
             stop = true;
 
             distruggiTcpObj();
@@ -211,10 +220,13 @@ namespace DranoLio.main
 
             }
 
-            if (wr != null)
+            lock (lockWr)
             {
-                wr.WriteLine(mess);
-                wr.Flush();
+                if (wr != null)
+                {
+                    wr.WriteLine(mess);
+                    wr.Flush();
+                }
             }
         }
 
@@ -265,6 +277,7 @@ namespace DranoLio.main
                 // loop ended.
                 distruggiTcpObj();
                 Connected = false;
+                connessoAlServer = false;
                 TcServerSharedlibs.Eventi.lanciaEvento(this, "DISCONNECT_SERVER", "Disconnessione dal Server");
             }
         }
@@ -278,11 +291,14 @@ namespace DranoLio.main
                 connServer.Close();
                 connServer = null;
             }
-            if (wr != null)
+            lock (lockWr)
             {
-                wr.Close();
-                wr.Dispose();
-                wr = null;
+                if (wr != null)
+                {
+                    wr.Close();
+                    wr.Dispose();
+                    wr = null;
+                }
             }
             if (rd != null)
             {
