@@ -105,6 +105,8 @@ namespace CommonObjects
      System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public void scriviSuLog(List<EventoGui> listaEventiGiornalieri)
         {
+          lock (typeof(EventoGui))
+          {
           System.IO.FileStream _file_stream = null;
             try
             {
@@ -175,6 +177,7 @@ namespace CommonObjects
                 GC.Collect();
 
             }
+          }
 
         }
 
