@@ -79,6 +79,7 @@ namespace CommonObjects
                 {
                     connection = new Connection();
                     connection.RaiseSendErrors = true;
+                    bool sendFailed = false;
                     if (connection.Connect(ServerScontriniName, Globals.PortForWeb))
                     {
                         try
@@ -86,12 +87,28 @@ namespace CommonObjects
                             connection.Send(m);
                             ConnectionPool.PutConnection(connection);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            error = "Send error " + ex.ToString();
+                            sendFailed = true;
                         }
                         // Recorded even if the send above threw, so the next call can take the
                         // pooled path.
                         ServerScontriniIP = connection.socket.RemoteEndPoint.ToString();
+                        if (sendFailed)
+                        {
+                            try
+                            {
+                                connection.Close();
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                    else
+                    {
+                        error = "Connection error: could not connect to " + ServerScontriniName;
                     }
                 }
                 catch (Exception ex)
@@ -101,8 +118,8 @@ namespace CommonObjects
             }
 
 
-            // Empty string means no exception was caught; send failures inside the inner catches
-            // are not reported here.
+            // Empty string means no exception was caught; a failed pooled send is retried on a
+            // fresh connection and is not reported here.
             return error;
         }
 

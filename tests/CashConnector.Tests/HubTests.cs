@@ -211,6 +211,8 @@ namespace CashConnector.Tests
                 Assert.Equal("", Sender.Send(SharedLibsTests.Esempio("B2"), "BIN01", "127.0.0.1"));
                 Assert.True(Aiuto.Attendi(() => eventi.Conta(MS_TIPO_EVENTO.SCONTRINO_INARRIVO) == 2));
                 Assert.Same(usata, Sender.ConnectionPool.GetConnection());
+                // nothing listens there: the caller is told
+                Assert.NotEqual("", Sender.Send(SharedLibsTests.Esempio("B3"), "BIN01", "127.0.0.3"));
                 cassa.disconnetti();
             }
         }
