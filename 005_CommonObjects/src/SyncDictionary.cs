@@ -34,8 +34,11 @@ namespace CommonObjects
         {
             try
             {
-                // Read without the lock; a missing key returns null instead of throwing.
-                return dictScontrini[key];
+                // Read under the lock; a missing key returns null instead of throwing.
+                lock (sync)
+                {
+                    return dictScontrini[key];
+                }
             }
             catch
             { 
