@@ -132,8 +132,8 @@ namespace EcrDriver.WinEcrCom
 		}
 
 		/// <summary>
-		/// Sends a command file by path. On "NON OK" output the file is moved into NonStampati; any
-		/// other output, including the missing-executable message, deletes the file.
+		/// Sends a command file by path. On "NON OK" or "ERRORE" output, including the
+		/// missing-executable message, the file is moved into NonStampati; any other output deletes the file.
 		/// </summary>
 		private string inviaFileAWec( string pathnomefile)
 		{
@@ -160,7 +160,7 @@ namespace EcrDriver.WinEcrCom
 				wecresult = new StringBuilder("ERRORE: Controlla la configurazione comando wec NON Trovato");
 			}
 
-			if (wecresult.ToString().IndexOf("NON OK") != -1)
+			if (wecresult.ToString().IndexOf("NON OK") != -1 || wecresult.ToString().IndexOf("ERRORE") != -1)
 			{
 				CopiaSuScontriniErrati(pathnomefile);
 			}
