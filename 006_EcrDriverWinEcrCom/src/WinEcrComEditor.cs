@@ -100,14 +100,20 @@ namespace EcrDriver.WinEcrCom
         }
 
         /// <summary>
-        /// Saves only when both fields are filled. A non-numeric port makes int.Parse throw.
+        /// Saves only when both fields are filled. A non-numeric port shows a message and is not saved.
         /// </summary>
         public override void SalvaParametri(string FileName)
         {
             if (this.txWecDir.Text !=  "" && this.txPortaLogica.Text !="")
             {
+                int porta;
+                if (!int.TryParse(this.txPortaLogica.Text, out porta))
+                {
+                    MessageBox.Show(this, "Attenzione la porta logica deve essere un numero", "ATTENZIONE", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 parametri.WecDir = this.txWecDir.Text;
-                parametri.PortaLogica = int.Parse(this.txPortaLogica.Text);
+                parametri.PortaLogica = porta;
                 SerializeHelper<Parametri>.SaveToFile(parametri, FileName);
             }
             else
