@@ -60,6 +60,7 @@ namespace EcrDrivers.Ela
         /// </summary>
         ~ElaGestionaleDriver()
         {
+            Out = null;
             ChiudiConnessione();
         }
         //metodi di connessione
