@@ -244,6 +244,8 @@ NOTE:
 			catch (Exception ex)
 			{
 				Log("  Errore: " + ex.ToString());
+				if (serialPort != null && serialPort.IsOpen)
+					serialPort.Close();
 			}
 		}
 
@@ -311,6 +313,8 @@ NOTE:
             }
             catch (Exception ex)
             {
+                if (serialPort != null && serialPort.IsOpen)
+                    serialPort.Close();
                 throw ex;
             }
 		}
