@@ -90,8 +90,8 @@ namespace EcrDrivers.XonXoff
 			cboBitDati.Items.Add("6");
 			cboBitDati.Items.Add("7");
 			cboBitDati.Items.Add("8");
-			// Index 0 makes 4 data bits the default.
-			cboBitDati.SelectedIndex = 0;
+			// Index 4 makes 8 data bits the default.
+			cboBitDati.SelectedIndex = 4;
 		}
 
 		private void caricaParita()

@@ -123,6 +123,7 @@ namespace CashConnector.Tests
                 DriverInfo info = Aiuto.Driver("EcrDrivers.XonXoff.XonXoffDriver");
                 DriverEditor editor = Aiuto.Mostra(info.CreateDriverEditorInstance());
                 Aiuto.Imposta(editor, "cmbPorta", Seriale.Porta);
+                Assert.Equal("8", Aiuto.Campo(editor, "cboBitDati").Text);
                 Aiuto.Imposta(editor, "cboBitDati", "8");
                 Aiuto.Imposta(editor, "cboParita", EcrDrivers.XonXoff.Parita.Nessuna);
                 editor.SalvaParametri(info.ConfigFileName);
