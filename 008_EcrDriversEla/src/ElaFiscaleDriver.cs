@@ -62,6 +62,7 @@ namespace EcrDrivers.Ela {
         /// Rilascia ela
         /// </summary>
         ~ElaFiscaleDriver() {
+            Out = null;
             // A finalizer must not throw, so any failure while closing is only logged.
             try {
                 ChiudiConnessione();
