@@ -33,7 +33,7 @@ namespace CommonObjects
             string error = "";
             Connection connection;
             Message m = new Message(MessageType.Scontrino, sc, clientId);
-            bool radioPath = false;
+            bool sentOnPooledConnection = false;
             try
             {
                 connection = ConnectionPool.GetConnection();
@@ -49,7 +49,7 @@ namespace CommonObjects
                             ConnectionPool.PutConnection(connection);
                             // Set only after a successful send, so a failed pooled send falls
                             // through to a fresh connection and the receipt is sent again.
-                            radioPath = true;
+                            sentOnPooledConnection = true;
                         }
                         catch
                         {
@@ -73,7 +73,7 @@ namespace CommonObjects
             }
             
             // Fallback path: open a new connection by server name on the web port.
-            if (!radioPath)
+            if (!sentOnPooledConnection)
             {
                 try
                 {
