@@ -64,12 +64,13 @@ namespace EcrDrivers.Ela
 
         /// <summary>
         /// Reverses SalvaParametri. For USB the settings box gets a default string, because the
-        /// stored CommSettings is a USB identifier.
+        /// stored CommSettings is a USB identifier; COM10 also stores port 10, and is told apart
+        /// by its settings, which are no known model's identifier.
         /// </summary>
         public override void CaricaParametri(string FileName)
         {
             parametri = CommonObjects.SerializeHelper<Parametri>.LoadFromFile(FileName);
-            if (parametri.CommPort == 10)
+            if (parametri.CommPort == 10 && ModelloUSB.ModelliConosciuti.Any(x => x.IdentificativoUSB == parametri.CommSettings))
             {
                 txtImpostazioniPorta.Text = "9600,n,8,1";
                 cmbPorta.SelectedItem = "USB";

@@ -73,6 +73,16 @@ namespace CashConnector.Tests
             Assert.Equal("COM3", Aiuto.Campo(caricato, "cmbPorta").Text);
             Assert.Equal("19200,e,7,1", Aiuto.Campo(caricato, "txtImpostazioniPorta").Text);
 
+            // COM10 is saved as port 10, as USB is, and still loads as COM10
+            porta.Items.Add("COM10");
+            porta.SelectedItem = "COM10";
+            editor.SalvaParametri(file);
+            caricato = Aiuto.Mostra(new ElaEditor());
+            ((ComboBox)Aiuto.Campo(caricato, "cmbPorta")).Items.Add("COM10");
+            caricato.CaricaParametri(file);
+            Assert.Equal("COM10", Aiuto.Campo(caricato, "cmbPorta").Text);
+            Assert.Equal("19200,e,7,1", Aiuto.Campo(caricato, "txtImpostazioniPorta").Text);
+
             ModelloUSB nettuna = ModelloUSB.ModelliConosciuti[1];
             porta.SelectedItem = "USB";
             Aiuto.Imposta(editor, "cmbModelloUSB", nettuna);
