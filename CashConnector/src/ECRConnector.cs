@@ -8,6 +8,7 @@ using System.IO;
 namespace CashConnector {
     class ECRConnector {
         private bool connesso = false;
+        private bool erroreStampa = false;
 
         // stampante nodo
         private IDriver driver;
@@ -32,6 +33,7 @@ namespace CashConnector {
             driver = driverInfo.CreateDriverInstance();
             // The driver logs to the same writer; set Out before calling SetDriver.
             driver.Out = Out;
+            driver.ErrorThrown += driver_ErrorThrown;
             return true; 
         }
 
@@ -41,6 +43,18 @@ namespace CashConnector {
 
         public IDriver Driver {
             get { return driver; }
+        }
+
+        /// <summary>
+        /// True when the driver raised an error during the last Stampa: the receipt was not printed.
+        /// </summary>
+        public bool ErroreStampa {
+            get { return erroreStampa; }
+        }
+
+        void driver_ErrorThrown(string message, object driver) {
+            Log("Errore del driver: " + message);
+            erroreStampa = true;
         }
 
         /// <summary>
@@ -77,6 +91,7 @@ namespace CashConnector {
         public string Stampa(CommonObjects.Scontrino sc) {
             // Returns an empty string when not connected and nothing is printed.
             string ret = "";
+            erroreStampa = false;
             Log("Stampa scontrino \r\n " + sc.ToString());
             if (connesso) {
                 driver.Stampa(sc);

@@ -187,7 +187,7 @@ namespace CashConnector {
                     if (!debug)
                         log(messaggio);
                     ecrConnector.Stampa(sc);
-                    if (ecrConnector.Connesso && tcpClient != null)
+                    if (ecrConnector.Connesso && !ecrConnector.ErroreStampa && tcpClient != null)
                         tcpClient.inviaMex(MS_TIPO_EVENTO.SC_PRINT_OK_WEB_CLIENTID.Replace("[CLIENTID]", sc.IDVendita));
                     break;
                 case MS_TIPO_EVENTO.DISCONNECT_SERVER:

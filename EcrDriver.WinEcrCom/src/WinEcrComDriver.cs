@@ -49,7 +49,7 @@ namespace EcrDriver.WinEcrCom
 		/// Writes the commands to a new .sco file under MsScontrini on the drive root of the
 		/// application folder, then sends it. The name comes from the clock's ticks, so two
 		/// receipts in the same tick share a name and the second is not written. Always returns
-		/// "OK"; the tool's result is dropped.
+		/// "OK"; a refusal by the tool is raised as ErrorThrown.
 		/// </summary>
 		private string scriviFileWec( string filecontent, string IDScontrino)
 		{
@@ -133,7 +133,7 @@ namespace EcrDriver.WinEcrCom
 
 		/// <summary>
 		/// Sends a command file by path. On "NON OK" or "ERRORE" output, including the
-		/// missing-executable message, the file is moved into NonStampati; any other output deletes the file.
+		/// missing-executable message, the file is moved into NonStampati and ErrorThrown is raised; any other output deletes the file.
 		/// </summary>
 		private string inviaFileAWec( string pathnomefile)
 		{
@@ -163,6 +163,7 @@ namespace EcrDriver.WinEcrCom
 			if (wecresult.ToString().IndexOf("NON OK") != -1 || wecresult.ToString().IndexOf("ERRORE") != -1)
 			{
 				CopiaSuScontriniErrati(pathnomefile);
+				LanciaError(wecresult.ToString());
 			}
 			else
 			{
@@ -252,8 +253,8 @@ namespace EcrDriver.WinEcrCom
 
 
 		/// <summary>
-		/// Does nothing unless a prior ApriConnessione reached Connesso. Errors are only logged and
-		/// never reach the caller.
+		/// Does nothing unless a prior ApriConnessione reached Connesso. Errors are logged and raised
+		/// as ErrorThrown, never thrown to the caller.
 		/// </summary>
 		public void Stampa(Scontrino scontrino)
 		{
@@ -294,6 +295,9 @@ namespace EcrDriver.WinEcrCom
 								movimento.PrezzoUnitarioIvato = _importo;
 
 							}
+							// An apostrophe inside the quoted description is doubled: L'ombrello
+							// goes as DES='L''ombrello'.
+							string descrizione = (movimento.DescrizioneArticolo ?? "").Replace("'", "''");
 							// Prices are sent as whole cents and truncated, not rounded: 12.345
 							// becomes 1234.
 							string PrezzoUnitarioIvatoTemp = ((int)(movimento.PrezzoUnitarioIvato * 100)).ToString();
@@ -303,19 +307,19 @@ namespace EcrDriver.WinEcrCom
 								// short form.
 								if (movimento.Quantita > 1)
 								{
-									msg += "\nVEND REP=" + movimento.Reparto + ",QTY=" + movimento.Quantita + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "'";
-									file.WriteLine("VEND REP=" + movimento.Reparto + ",QTY=" + movimento.Quantita + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "'");
+									msg += "\nVEND REP=" + movimento.Reparto + ",QTY=" + movimento.Quantita + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "'";
+									file.WriteLine("VEND REP=" + movimento.Reparto + ",QTY=" + movimento.Quantita + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "'");
 								}
 								else
 								{
-									msg += "\nVEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "'";
-									file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "'");
+									msg += "\nVEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "'";
+									file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "'");
 								}
 							}
 							if (movimento.causale == CausaleMagazzino.ResoMerceCliente)
 							{
-								msg += "\nVEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "',RESO";
-								file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + movimento.DescrizioneArticolo + "',RESO");
+								msg += "\nVEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "',RESO";
+								file.WriteLine("VEND REP=" + movimento.Reparto + ",PREZZO=" + PrezzoUnitarioIvatoTemp + ",DES='" + descrizione + "',RESO");
 							}
 							if (movimento.ScontoAValore > 0)
 							{
@@ -345,6 +349,7 @@ namespace EcrDriver.WinEcrCom
 				catch (Exception ex)
 				{
 					Log("  Errore: " + ex.ToString());
+					LanciaError(ex.Message);
 				}
 
 			}

@@ -300,8 +300,10 @@ namespace EcrDrivers.Ela {
                 Log(String.Format("  (echo) fisControl.Fisc_Apertura() [status = {0}]", stat.ToString()));
 
                 // If the receipt cannot be opened, no line is printed and no closing is sent.
-                if (stat != DevStat.stOk)
+                if (stat != DevStat.stOk) {
+                    LanciaError("Apertura scontrino rifiutata dal registratore");
                     return;
+                }
 
                 // Lines are sorted by movement type, so the order on the receipt can differ from
                 // the order in the list.
@@ -330,10 +332,14 @@ namespace EcrDrivers.Ela {
 
                     stat = StampaMovimento(movimento.causale, movimento.DescrizioneArticolo,
                         DescrizioneQta_rep, DescrizioneSconto, movimento.ImportoAPagare, movimento.Reparto, movimento.AliquotaIVA);
-                    // The first line that fails stops the receipt; no payment or closing is sent,
-                    // so the register is left with the receipt open.
-                    if (stat != DevStat.stOk)
+                    // The first line that fails stops the receipt: it is cancelled, with no payment
+                    // or closing, and the caller is told.
+                    if (stat != DevStat.stOk) {
+                        stat = fisControl.Fisc_Annullamento();
+                        Log(String.Format("  (echo) fisControl.Fisc_Annullamento() [status = {0}]", stat.ToString()));
+                        LanciaError("Riga rifiutata dal registratore: " + movimento.DescrizioneArticolo);
                         return;
+                    }
                 }
 
                 // The payment status is not checked, and closing is sent either way.
@@ -345,6 +351,7 @@ namespace EcrDrivers.Ela {
                 return;
             } catch (Exception ex) {
                 this.Log("  Errore: " + ex.ToString());
+                LanciaError(ex.Message);
             }
         }
 
@@ -376,6 +383,11 @@ namespace EcrDrivers.Ela {
         /// Evento di errore
         /// </summary>
         public event ErrorThrownDlg ErrorThrown;
+
+        private void LanciaError(string messaggio) {
+            if (ErrorThrown != null)
+                ErrorThrown(messaggio, this);
+        }
 
         #endregion
     }

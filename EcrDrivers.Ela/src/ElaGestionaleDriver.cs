@@ -161,7 +161,8 @@ namespace EcrDrivers.Ela
         {
             try
             {
-                // When not connected, Stampa returns without printing. Errors below are logged,
+                // When not connected, Stampa returns without printing. Errors below, and a line
+                // or payment that the register refuses, are logged and raised as ErrorThrown,
                 // never rethrown.
                 if (Stato != StatoConnessione.Connesso)
                 {
@@ -172,6 +173,7 @@ namespace EcrDrivers.Ela
                 try
                 {
                     ApriScontrino(TipoScontrino.Vendita);
+                    bool rifiutato = false;
 
                     // OrderBy is stable, so the original order is kept within each causale.
                     // Movements are grouped in the enum order of CausaleMagazzino.
@@ -205,13 +207,17 @@ namespace EcrDrivers.Ela
                             descSconto = null;
 
                         // ImportoAPagare is the line total, and it is negative for returns.
-                        StampaMovimento(m.causale, m.DescrizioneArticolo, descQuantitaReparto, descSconto, m.ImportoAPagare, m.Reparto);
+                        if (StampaMovimento(m.causale, m.DescrizioneArticolo, descQuantitaReparto, descSconto, m.ImportoAPagare, m.Reparto) != DevStat.stOk)
+                            rifiutato = true;
                     }
-                    Pagamento(scontrino.Pagamento, scontrino.Cassiere, scontrino.AddettoVendita, scontrino.MessaggioPromozionale);
+                    if (Pagamento(scontrino.Pagamento, scontrino.Cassiere, scontrino.AddettoVendita, scontrino.MessaggioPromozionale) != DevStat.stOk || rifiutato)
+                        throw new Exception("Scontrino rifiutato dal registratore");
                 }
                 catch (Exception e)
                 {
                     Log("  Errore: " + e.ToString());
+                    if (ErrorThrown != null)
+                        ErrorThrown(e.Message, this);
                 }
             }
             catch (Exception e)

@@ -218,6 +218,8 @@ namespace EcrDrivers.Wpos
             catch (Exception ex)
             {
                 Log("  Errore: " + ex.ToString());
+                if (ErrorThrown != null)
+                    ErrorThrown(ex.Message, this);
             }
         }
         private string Pagamento(ModalitaPagamento pagamento, decimal prezzo = 0)

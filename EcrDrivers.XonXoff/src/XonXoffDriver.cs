@@ -246,6 +246,8 @@ NOTE:
 				Log("  Errore: " + ex.ToString());
 				if (serialPort != null && serialPort.IsOpen)
 					serialPort.Close();
+				if (ErrorThrown != null)
+					ErrorThrown(ex.Message, this);
 			}
 		}
 
@@ -301,7 +303,7 @@ NOTE:
 
 		/// <summary>
 		/// Needs a prior ApriConnessione, since serialPort is null until then. Unlike Stampa,
-		/// failures reach the caller.
+		/// failures are thrown to the caller.
 		/// </summary>
 		public void ApriCassa()
 		{

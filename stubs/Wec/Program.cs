@@ -15,7 +15,7 @@ namespace Wec
         {
             new Regex(@"^CLEAR$"),
             new Regex(@"^CHIAVE REG$"),
-            new Regex(@"^VEND REP=\d+,(QTY=\d+,)?PREZZO=\d+,DES='[^']*'(,RESO)?$"),
+            new Regex(@"^VEND REP=\d+,(QTY=\d+,)?PREZZO=\d+,DES='([^']|'')*'(,RESO)?$"),
             new Regex(@"^SCONTO VALORE=\d+$"),
             new Regex(@"^CHIUS T=\d+$"),
         };

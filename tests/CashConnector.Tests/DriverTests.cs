@@ -77,10 +77,17 @@ namespace CashConnector.Tests
             Scontrino sc = new Scontrino();
             sc.AggiungiMovimento(CausaleMagazzino.Vendita, "L'ombrello", 1, 5m, 0m, 1, 22m);
             ecr.Stampa(sc);
+            Assert.False(ecr.ErroreStampa);
+            Assert.Contains("P3 VEND REP=1,PREZZO=500,DES='L''ombrello'", File.ReadAllLines(Path.Combine(cartella, "wec.journal")));
+
+            sc = new Scontrino();
+            sc.AggiungiMovimento(CausaleMagazzino.Vendita, "Ombrello", 1, -5m, 0m, 1, 22m);
+            ecr.Stampa(sc);
+            Assert.True(ecr.ErroreStampa);
 
             string[] files = Directory.GetFiles(nonStampati);
             Assert.Equal(prima + 1, files.Length);
-            Assert.Contains(files, f => File.ReadAllText(f).Contains("DES='L'ombrello'"));
+            Assert.Contains(files, f => File.ReadAllText(f).Contains("PREZZO=-500"));
         }
 
         [Fact]
@@ -118,6 +125,7 @@ namespace CashConnector.Tests
         [Fact]
         public void XonXoffStampaSullaSeriale()
         {
+            ECRConnector ecr = new ECRConnector();
             using (Seriale linea = new Seriale())
             {
                 DriverInfo info = Aiuto.Driver("EcrDrivers.XonXoff.XonXoffDriver");
@@ -128,16 +136,18 @@ namespace CashConnector.Tests
                 Aiuto.Imposta(editor, "cboParita", EcrDrivers.XonXoff.Parita.Nessuna);
                 editor.SalvaParametri(info.ConfigFileName);
 
-                ECRConnector ecr = new ECRConnector();
                 ecr.SetDriver(info.DriverClass.FullName);
                 Assert.True(ecr.Connetti());
                 ecr.Stampa(SharedLibsTests.Esempio("V11"));
                 ecr.Driver.ApriCassa();
-                ecr.Disconnetti();
 
                 Assert.True(linea.Attendi("c10"), linea.Letto);
                 Assert.Equal("\"Penna\"2*375H1R\n\"Quaderno\"1000H2R150H3M\n9M\"Gomma\"200H3R\n1T\nc10\n", linea.Letto);
             }
+            // the serial line is gone: the print fails and the connector knows it
+            ecr.Stampa(SharedLibsTests.Esempio("V13"));
+            Assert.True(ecr.ErroreStampa);
+            ecr.Disconnetti();
         }
 
         [Theory]

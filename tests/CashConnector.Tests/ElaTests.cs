@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BoxObjects;
@@ -29,6 +30,7 @@ namespace CashConnector.Tests
                 Assert.True(ecr.SetDriver(info.DriverClass.FullName));
                 Assert.True(ecr.Connetti(), ecr.Out.ToString());
                 ecr.Stampa(SharedLibsTests.Esempio("E1"));
+                Assert.False(ecr.ErroreStampa);
                 ecr.Disconnetti();
 
                 Assert.Equal(new[] {
@@ -46,6 +48,13 @@ namespace CashConnector.Tests
                     "PrintLine Addetto Vendita: Luca",
                     "App_Pagamento 1",
                     "CommOpen False porta=10 impostazioni=0019" }, File.ReadAllLines(BoxCClass.Carta));
+
+                // the line to the register drops: the lines it refuses reach the connector
+                Assert.True(ecr.Connetti());
+                ((BoxCClass)typeof(ElaGestionaleDriver).GetField("boxControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ecr.Driver)).CommOpen = false;
+                ecr.Stampa(SharedLibsTests.Esempio("E2"));
+                Assert.True(ecr.ErroreStampa);
+                ecr.Disconnetti();
             }
             finally
             {

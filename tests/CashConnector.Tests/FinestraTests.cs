@@ -134,6 +134,18 @@ namespace CashConnector.Tests
             Assert.Contains("IDVendita: F2", f.txtLog.Text);
             Assert.DoesNotContain("SC_PRINT_OK_WEB_F2", f.txtLog.Text);
             f.Close();
+
+            // connected, but the exchange folder is gone when the receipt comes
+            string scambio = Path.Combine(Path.GetTempPath(), "wpos-sparita");
+            Directory.CreateDirectory(scambio);
+            f = Configura("EcrDrivers.Wpos.WposDriver", "SPA", e => Aiuto.Imposta(e, "txtPath", scambio));
+            f.btnConnetti.PerformClick();
+            Assert.True(Verde(f.picEcr));
+            Assert.True(Aiuto.Attendi(() => Verde(f.picHub)), f.txtLog.Text);
+            Directory.Delete(scambio);
+            Assert.Equal(STATOCONSEGNA.ERRORECONSEGNA, Consegna("SPA03", "F4"));
+            Assert.DoesNotContain("SC_PRINT_OK_WEB_F4", f.txtLog.Text);
+            f.Close();
         }
 
         [Fact]
