@@ -49,7 +49,7 @@ namespace CashConnector.Tests
                     "App_Pagamento 1",
                     "CommOpen False porta=10 impostazioni=0019" }, File.ReadAllLines(BoxCClass.Carta));
 
-                // the line to the register drops: the lines it refuses reach the connector
+                // the line to the register drops: what it refuses reaches the connector
                 Assert.True(ecr.Connetti());
                 ((BoxCClass)typeof(ElaGestionaleDriver).GetField("boxControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ecr.Driver)).CommOpen = false;
                 ecr.Stampa(SharedLibsTests.Esempio("E2"));
